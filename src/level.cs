@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class level : MonoBehaviour {
 
+	public static level instance;
+	public int gamelevel;
+
 	void Start () 
 	{
 	
